@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.Fcp73
+{
+	/// <summary>
+	/// Empty reply; success carries no fields.
+	/// </summary>
+	[XmlRoot("results")]
+	public class FcpServiceStopResult: ApiResult
+	{
+		public FcpServiceStopResult() {}
+	}
+}

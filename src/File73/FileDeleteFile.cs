@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using GaldaLor.Ontapi.Validate;
+
+namespace GaldaLor.Ontapi.Filer.File73
+{
+	/// <summary>
+	/// Takes only the required path.
+	/// </summary>
+	[XmlRoot("file-delete-file")]
+	public class FileDeleteFile: NaApi<FileDeleteFileResult>
+	{
+		public FileDeleteFile() {}
+		private string PathField;
+
+		[XmlElement("path", typeof(string))]
+		[Required()]
+		public string Path {
+			get {
+				return this.PathField;
+			}
+			set {
+				this.PathField = value;
+			}
+		}
+	}
+}
