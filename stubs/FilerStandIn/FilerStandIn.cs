@@ -55,15 +55,16 @@ namespace GaldaLor.Ontapi.Stubs
 
         private void Serve()
         {
-            while (listener.IsListening)
+            while (true)
             {
                 HttpListenerContext context;
                 try
                 {
                     context = listener.GetContext();
                 }
-                catch (Exception) when (!listener.IsListening)
+                catch (Exception)
                 {
+                    // Closed by Dispose.
                     return;
                 }
                 using (HttpListenerResponse response = context.Response)
