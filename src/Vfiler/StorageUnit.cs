@@ -4,9 +4,19 @@ using System.Xml.Serialization;
 namespace GaldaLor.Ontapi.Filer.Vfiler
 {
 /// <summary>
-/// It declares no members of its own, so only base members are serialized.
+/// Path carried as the element's text content, as in &lt;storage-unit&gt;/vol/vol1&lt;/storage-unit&gt;.
 /// </summary>
 [XmlRoot("storage-unit")]
 public class StorageUnit : NaSerializable{
+
+    private string PathField;
+
+    [XmlTextAttribute()]
+    [Required]
+    public string Path
+    {
+        get {return  this.PathField; }
+        set {this.PathField = value; }
+    }
 }
 }
