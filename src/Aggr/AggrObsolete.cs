@@ -541,7 +541,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr {
     [System.Xml.Serialization.XmlRootAttribute("results")]
     public class AggrVerifyListInfoResult : ApiResult {
         
-        private VerifyDetailInfo[] VerifyDetailsField;
+        private GaldaLor.Ontapi.Filer.Aggr73.VerifyDetailInfo[] VerifyDetailsField;
         
         /// <summary>
         /// Verify results arrive as
@@ -551,7 +551,7 @@ namespace GaldaLor.Ontapi.Filer.Aggr {
         [System.Xml.Serialization.XmlArrayAttribute("verify-details")]
         [System.Xml.Serialization.XmlArrayItemAttribute("verify-detail-info")]
         [GaldaLor.Ontapi.Validate.Required()]
-        public VerifyDetailInfo[] VerifyDetails {
+        public GaldaLor.Ontapi.Filer.Aggr73.VerifyDetailInfo[] VerifyDetails {
             get {
                 return this.VerifyDetailsField;
             }
