@@ -2,6 +2,7 @@ namespace GaldaLor.Ontapi.Filer.Nfs73
 {
     using System.Xml.Serialization;
     using GaldaLor.Ontapi;
+    using GaldaLor.Ontapi.Filer.Nfs;
     using GaldaLor.Ontapi.Validate;
 
     /// <summary>
