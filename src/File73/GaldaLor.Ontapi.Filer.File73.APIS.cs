@@ -3,7 +3,6 @@
 namespace GaldaLor.Ontapi.Filer.File73 {
     using System.Xml.Serialization;
     using System;
-    using GaldaLor.Ontapi.Info.Annotations;
     using GaldaLor.Ontapi.Validate;
     using System.ComponentModel;
 
@@ -1031,14 +1030,14 @@ namespace GaldaLor.Ontapi.Filer.File73 {
     
     public class Fingerprint : NaSerializable {
         
-        private FingerprintInfo FingerprintInfoField;
+        private FileFingerprintInfo FingerprintInfoField;
                 
         /// <summary>
         /// This element holds file information about file.
         /// </summary>
         [XmlElement("fingerprint-info")]
         [Validate.Required]        
-        public FingerprintInfo FingerprintInfo {
+        public FileFingerprintInfo FingerprintInfo {
             get {
                 return this.FingerprintInfoField;
             }

@@ -8,6 +8,25 @@ using GaldaLor.Ontapi.Validate;
 namespace GaldaLor.Ontapi.Filer.Net733
 {
 	/// <summary>
+	/// The status of one part of the network configuration.
+	/// </summary>
+	[XmlRoot(ElementName="config-status-info")]
+	public class ConfigStatusInfo : NaSerializable
+	{
+		private string StatusField;
+		[XmlElement(ElementName="status")]
+		[Required()]
+		public string Status
+		{
+			get {
+				return this.StatusField;
+			}
+			set {
+				this.StatusField = value;
+			}
+		}
+	}
+	/// <summary>
 	/// One interface group. Only IfgrpType and InterfaceName carry Required; every other member may
 	/// be null.
 	/// </summary>
@@ -437,10 +456,11 @@ namespace GaldaLor.Ontapi.Filer.Net733
 	public class IpspaceConfigInfo : NaSerializable
 	{
 		/// <summary>
-		/// Both InterfaceList and the private Interfaces view share this one array, so a write
-		/// through either one is seen by the other.
+		/// Both InterfaceList and the Interfaces string that travels as interface-list share this
+		/// one array, so a write through either one is seen by the other.
 		/// </summary>
 		private string[] InterfacesField;
+		[XmlIgnore()]
 		public string[] InterfaceList {
 			get {
 				return this.InterfacesField;
@@ -450,7 +470,7 @@ namespace GaldaLor.Ontapi.Filer.Net733
 			}
 		}
 		[XmlElement(ElementName="interface-list")]
-		private string Interfaces {
+		public string Interfaces {
 			get {
 				// A null array becomes "", and the entries are joined with single spaces. For
 				// example, {"e0a","e0b"} becomes "e0a e0b".

@@ -927,4 +927,197 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73 {
             }
         }
     }
+
+    // ---------- start of results -----------
+    [System.Xml.Serialization.XmlRootAttribute("results")]
+    public class SnapvaultPrimaryRelationshipStatusListIterNextResult : ApiResult {
+
+        private long? RecordsField;
+
+        private SnapvaultStatusInfo[] StatusField;
+        /// <summary>
+        /// The number of status items in this batch.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("records")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public long? Records {
+            get {
+                return this.RecordsField;
+            }
+            set {
+                this.RecordsField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlArrayAttribute("status")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        [System.Xml.Serialization.XmlArrayItemAttribute("snapvault-status-info")]
+        public SnapvaultStatusInfo[] Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
+
+    // ---------- start of snapvault-primary-relationship-status-list-iter-start -----------
+    /// <summary>
+    /// Opens the iteration; pass the returned Tag to the next and end calls.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("snapvault-primary-relationship-status-list-iter-start")]
+    public class SnapvaultPrimaryRelationshipStatusListIterStart : NaApi<SnapvaultPrimaryRelationshipStatusListIterStartResult> {
+    }
+
+    // ---------- start of results -----------
+    [System.Xml.Serialization.XmlRootAttribute("results")]
+    public class SnapvaultPrimaryRelationshipStatusListIterStartResult : ApiResult {
+
+        private long? RecordsField;
+
+        private string TagField;
+        /// <summary>
+        /// The number of status items the iteration holds.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("records")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public long? Records {
+            get {
+                return this.RecordsField;
+            }
+            set {
+                this.RecordsField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("tag")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string Tag {
+            get {
+                return this.TagField;
+            }
+            set {
+                this.TagField = value;
+            }
+        }
+    }
+
+    // ---------- start of options -----------
+    /// <summary>
+    /// The options of a snapshot create request. No option is named by the calls here, so it
+    /// writes an empty options element, like SnapshotName above.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("options")]
+    public class SnapvaultSnapcreateOptions : NaSerializable {
+    }
+
+    // ---------- start of snapvault-softlock-info -----------
+    /// <summary>
+    /// One softlock, named as SnapvaultAddSoftlock names it.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("snapvault-softlock-info")]
+    public class SnapvaultSoftlockInfo : NaSerializable {
+
+        private string SnapshotField;
+
+        private string SoftlockNameField;
+
+        private string VolumeField;
+        [System.Xml.Serialization.XmlElementAttribute("snapshot")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string Snapshot {
+            get {
+                return this.SnapshotField;
+            }
+            set {
+                this.SnapshotField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("softlock-name")]
+        public string SoftlockName {
+            get {
+                return this.SoftlockNameField;
+            }
+            set {
+                this.SoftlockNameField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("volume")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                this.VolumeField = value;
+            }
+        }
+    }
+
+    // ---------- start of snapvault-status-info -----------
+    /// <summary>
+    /// The status of one relationship between a primary and a secondary path.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("snapvault-status-info")]
+    public class SnapvaultStatusInfo : NaSerializable {
+
+        private string PrimaryPathField;
+
+        private string PrimarySystemField;
+
+        private string SecondaryPathField;
+
+        private string SecondarySystemField;
+
+        private string StatusField;
+        [System.Xml.Serialization.XmlElementAttribute("primary-path")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string PrimaryPath {
+            get {
+                return this.PrimaryPathField;
+            }
+            set {
+                this.PrimaryPathField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("primary-system")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string PrimarySystem {
+            get {
+                return this.PrimarySystemField;
+            }
+            set {
+                this.PrimarySystemField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("secondary-path")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string SecondaryPath {
+            get {
+                return this.SecondaryPathField;
+            }
+            set {
+                this.SecondaryPathField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("secondary-system")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string SecondarySystem {
+            get {
+                return this.SecondarySystemField;
+            }
+            set {
+                this.SecondarySystemField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute("status")]
+        [global::GaldaLor.Ontapi.Validate.Required()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
 }

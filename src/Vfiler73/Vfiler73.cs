@@ -442,7 +442,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73 {
         private HostnamePair AlternateSrcDstField;
         private IpaddrInfo[] IpaddrsField;
         private Nullable<bool> IsSynchronousField;
-        private AuthenticationInfo RemoteAuthenticationInfoField;
+        private GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfoField;
         private VfilerLocation RemoteVfilerLocationField;
         private Nullable<bool> UseSecureCommandChannelField;
 
@@ -506,7 +506,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73 {
         }
     
         [XmlElement("remote-authentication-info"), Required]
-        public AuthenticationInfo RemoteAuthenticationInfo {
+        public GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfo {
             get { return this.RemoteAuthenticationInfoField; }
             set { this.RemoteAuthenticationInfoField = value; }
         }
@@ -610,7 +610,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73 {
     public class VfilerDrResync : NaApi<VfilerDrResyncResult> {
         private HostnamePair AlternateSrcDstField;
         private Nullable<bool> IsSynchronousField;
-        private AuthenticationInfo RemoteAuthenticationInfoField;
+        private GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfoField;
         private VfilerLocation RemoteVfilerLocationField;
         private Nullable<bool> UseSecureCommandChannelField;
 
@@ -638,7 +638,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73 {
         }
     
         [XmlElement("remote-authentication-info"), Required]
-        public AuthenticationInfo RemoteAuthenticationInfo {
+        public GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfo {
             get { return this.RemoteAuthenticationInfoField; }
             set { this.RemoteAuthenticationInfoField = value; }
         }

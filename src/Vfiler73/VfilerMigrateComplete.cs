@@ -16,7 +16,7 @@ public class VfilerMigrateComplete : NaApi<VfilerMigrateCompleteResult> {
     [XmlIgnore]
     public bool ForceSpecified;
 
-    private AuthenticationInfo RemoteAuthenticationInfoField;
+    private GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfoField;
 
     private VfilerLocation RemoteVfilerLocationField;
 
@@ -42,7 +42,7 @@ public class VfilerMigrateComplete : NaApi<VfilerMigrateCompleteResult> {
     /// Left out of the XML while null.
     /// </summary>
     [XmlElement(@"remote-authentication-info")]
-    public AuthenticationInfo RemoteAuthenticationInfo
+    public GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfo
     {
         get {return  this.RemoteAuthenticationInfoField; }
         set {this.RemoteAuthenticationInfoField = value; }

@@ -13,7 +13,7 @@ public class VfilerMigrateStart : NaApi<VfilerMigrateStartResult> {
 
     private IpaddrInfo[] IpaddrsField;
 
-    private AuthenticationInfo RemoteAuthenticationInfoField;
+    private GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfoField;
 
     private VfilerLocation RemoteVfilerLocationField;
 
@@ -40,7 +40,7 @@ public class VfilerMigrateStart : NaApi<VfilerMigrateStartResult> {
 
     [XmlElement(@"remote-authentication-info")]
     [Required]
-    public AuthenticationInfo RemoteAuthenticationInfo
+    public GaldaLor.Ontapi.Filer.Vfiler.AuthenticationInfo RemoteAuthenticationInfo
     {
         get {return  this.RemoteAuthenticationInfoField; }
         set {this.RemoteAuthenticationInfoField = value; }

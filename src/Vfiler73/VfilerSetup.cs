@@ -10,7 +10,7 @@ namespace GaldaLor.Ontapi.Filer.Vfiler73
 [XmlRoot("vfiler-setup")]
 public class VfilerSetup : NaApi<VfilerSetupResult> {
 
-    private Adminhost AdminhostField;
+    private GaldaLor.Ontapi.Filer.Vfiler.AdminhostInfo AdminhostField;
 
     private string DnsdomainField;
 
@@ -27,7 +27,7 @@ public class VfilerSetup : NaApi<VfilerSetupResult> {
     private string VfilerField;
 
     [XmlElement(@"adminhost")]
-    public Adminhost Adminhost
+    public GaldaLor.Ontapi.Filer.Vfiler.AdminhostInfo Adminhost
     {
         get {return  this.AdminhostField; }
         set {this.AdminhostField = value; }
