@@ -61,9 +61,10 @@ namespace GaldaLor.Ontapi.Validate
                 }
                 for (int i = 0; i < items.Length; i++)
                 {
-                    if (items.GetValue(i) != null)
+                    object element = items.GetValue(i);
+                    if (element != null)
                     {
-                        CheckValue(items.GetValue(i), range, name + "[" + i + "]");
+                        CheckValue(element, range, name + "[" + i + "]");
                     }
                 }
             }
