@@ -509,13 +509,9 @@ namespace GaldaLor.Ontapi.Filer.File73 {
 
         private string FormattedAccessTimeField;
 
-        /// <summary>
-        /// Declared private, so XmlSerializer, which handles only public members, leaves this
-        /// element alone. Nothing outside the class can read or write it.
-        /// </summary>
         [XmlElement("formatted-access-time")]
         [Validate.Required]
-        private string FormattedAccessTime {
+        public string FormattedAccessTime {
             get {
                 return this.FormattedAccessTimeField;
             }
@@ -526,12 +522,9 @@ namespace GaldaLor.Ontapi.Filer.File73 {
 
         private string FormattedChangedTimeField;
 
-        /// <summary>
-        /// Private like the other formatted time properties, and used only within this class.
-        /// </summary>
         [XmlElement("formatted-changed-time")]
         [Validate.Required]
-        private string FormattedChangedTime {
+        public string FormattedChangedTime {
             get {
                 return this.FormattedChangedTimeField;
             }
@@ -542,12 +535,9 @@ namespace GaldaLor.Ontapi.Filer.File73 {
 
         private string FormattedCreationTimeField;
 
-        /// <summary>
-        /// Private like the other formatted time properties, and used only within this class.
-        /// </summary>
         [XmlElement("formatted-creation-time")]
         [Validate.Required]
-        private string FormattedCreationTime {
+        public string FormattedCreationTime {
             get {
                 return this.FormattedCreationTimeField;
             }
@@ -558,12 +548,9 @@ namespace GaldaLor.Ontapi.Filer.File73 {
 
         private string FormattedModifiedTimeField;
 
-        /// <summary>
-        /// Private like the other formatted time properties, and used only within this class.
-        /// </summary>
         [XmlElement("formatted-modified-time")]
         [Validate.Required]
-        private string FormattedModifiedTime {
+        public string FormattedModifiedTime {
             get {
                 return this.FormattedModifiedTimeField;
             }
@@ -575,11 +562,10 @@ namespace GaldaLor.Ontapi.Filer.File73 {
         private string FormattedRetentionTimeField;
 
         /// <summary>
-        /// Private, and unlike the other formatted time properties it carries no Required
-        /// attribute.
+        /// Unlike the other formatted time properties it carries no Required attribute.
         /// </summary>
         [XmlElement("formatted-retention-time")]
-        private string FormattedRetentionTime {
+        public string FormattedRetentionTime {
             get {
                 return this.FormattedRetentionTimeField;
             }

@@ -100,8 +100,8 @@ namespace GaldaLor.Ontapi.Filer.Reallocate73
 
                 // Parsing is anchored and case-insensitive. For example, "2H" matches with number
                 // "2" and units "H", while "2 h" and "1.5h" do not match, and IntervalTS stays
-                // null. A null value is passed straight to Match.
-                Match match = intervalPattern.Match(value);
+                // null. A null value matches nothing.
+                Match match = value == null ? Match.Empty : intervalPattern.Match(value);
 				
 				// Every path that does not assign a value leaves IntervalTS null, because the
 				// field was cleared just above. A stale span never outlives a new string.

@@ -137,10 +137,6 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73 {
         [System.Xml.Serialization.XmlIgnore]
         public bool IsPrimaryPathUtf8EncodedSpecified;
 
-        /// <summary>
-        /// MaxTransferRate holds the value after the setter's scaling, not the value that was
-        /// assigned.
-        /// </summary>
         private long? MaxTransferRateField;
 
         [System.Xml.Serialization.XmlIgnore]
@@ -188,10 +184,6 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73 {
                 this.IsPrimaryPathUtf8EncodedSpecified = true;
             }
         }
-        /// <summary>
-        /// The Range check reads the getter, which already holds the scaled value; an input above
-        /// 4194303 becomes more than 4294967295 after scaling, and fails.
-        /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("max-transfer-rate")]
         [global::GaldaLor.Ontapi.Validate.Range(1,4294967295)]
         public long? MaxTransferRate {
@@ -199,11 +191,7 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73 {
                 return this.MaxTransferRateField;
             }
             set {
-                // The setter multiplies by 1024, so assigning 10 stores and serializes 10240;
-                // reading the property back returns 10240. Assigning that result again multiplies
-                // a second time, so round-trips through deserialization also scale the parsed
-                // value.
-                this.MaxTransferRateField = value == null ? null : value * 1024;
+                this.MaxTransferRateField = value;
                 this.MaxTransferRateSpecified = true;
             }
         }
@@ -631,8 +619,7 @@ namespace GaldaLor.Ontapi.Filer.Snapvault73 {
     public class SnapvaultPrimaryInitiateIncrementalRestoreTransfer : NaApi<SnapvaultPrimaryInitiateIncrementalRestoreTransferResult> {
 
         /// <summary>
-        /// Unlike SnapvaultConfigurationInfo, this setter stores the value unchanged, and no Range
-        /// attribute is declared here.
+        /// No Range attribute is declared here.
         /// </summary>
         private long? MaxTransferRateField;
 

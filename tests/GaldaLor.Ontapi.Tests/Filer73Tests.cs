@@ -3,6 +3,8 @@ using GaldaLor.Ontapi.Filer.Igroup;
 using GaldaLor.Ontapi.Filer.Net733;
 using GaldaLor.Ontapi.Filer.Snapvault73;
 using GaldaLor.Ontapi.Filer.Vfiler73;
+using System.Xml.Linq;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace GaldaLor.Ontapi.Tests
@@ -64,7 +66,8 @@ namespace GaldaLor.Ontapi.Tests
         {
             standIn.Reply("file-get-fingerprint", "<fingerprint><fingerprint-info><changed-time>86400</changed-time><creation-time>0</creation-time>"
                 + "<data-fingerprint>9b2c</data-fingerprint><file-size>4096</file-size><file-type>file</file-type><fileid>77</fileid>"
-                + "<formatted-changed-time>Fri Jan  2 00:00:00 1970</formatted-changed-time><fsid>3</fsid><group-id>0</group-id>"
+                + "<formatted-access-time>Fri Jan  2 00:00:00 1970</formatted-access-time><formatted-changed-time>Fri Jan  2 00:00:00 1970</formatted-changed-time>"
+                + "<formatted-creation-time>Thu Jan  1 00:00:00 1970</formatted-creation-time><formatted-modified-time>Fri Jan  2 00:00:00 1970</formatted-modified-time><fsid>3</fsid><group-id>0</group-id>"
                 + "<metadata-fingerprint>51fe</metadata-fingerprint><modified-time>86400</modified-time><owner-id>0</owner-id>"
                 + "<owner-sid>S-1-5-32-544</owner-sid><path>/vol/vol1/f</path></fingerprint-info></fingerprint>");
 
@@ -118,6 +121,20 @@ namespace GaldaLor.Ontapi.Tests
             Assert.Equal(new[] { "/vol/a/q1", "/vol/a/q2" }, next.Status.Select(s => s.PrimaryPath));
             Assert.Equal(new[] { "idle", "transferring" }, next.Status.Select(s => s.Status));
             Assert.Equal("filer2", next.Status[1].SecondarySystem);
+        }
+
+        [Fact]
+        public void SnapvaultTransferRateIsKeptAsGiven()
+        {
+            var serializer = new XmlSerializer(typeof(SnapvaultConfiguration));
+            var configuration = new SnapvaultConfiguration { Configuration = new SnapvaultConfigurationInfo { MaxTransferRate = 5000000 } };
+            var written = new StringWriter();
+            serializer.Serialize(written, configuration);
+
+            var read = (SnapvaultConfiguration)serializer.Deserialize(new StringReader(written.ToString()));
+
+            Assert.Equal("5000000", (string)XElement.Parse(written.ToString()).Descendants().Single(e => e.Name.LocalName == "max-transfer-rate"));
+            Assert.Equal(5000000L, read.Configuration.MaxTransferRate);
         }
     }
 }
