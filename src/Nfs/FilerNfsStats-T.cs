@@ -77,16 +77,16 @@ namespace GaldaLor.Ontapi.Filer.Nfs
     [System.Xml.Serialization.XmlRootAttribute("tcp-info")]
     public class TcpInfo : NaSerializable {
         
-        private RpcDataInfo RcpDataInfoField;
+        private RpcDataInfo RpcDataInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("rpc-data-info")]
         [GaldaLor.Ontapi.Validate.Required]
-        public RpcDataInfo RcpDataInfo {
+        public RpcDataInfo RpcDataInfo {
             get {
-                return this.RcpDataInfoField;
+                return this.RpcDataInfoField;
             }
             set {
-                this.RcpDataInfoField = value;
+                this.RpcDataInfoField = value;
             }
         }
     }
@@ -94,16 +94,16 @@ namespace GaldaLor.Ontapi.Filer.Nfs
     [System.Xml.Serialization.XmlRootAttribute("udp-info")]
     public class UdpInfo : NaSerializable {
         
-        private RpcDataInfo RcpDataInfoField;
+        private RpcDataInfo RpcDataInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("rpc-data-info")]
         [GaldaLor.Ontapi.Validate.Required]
-        public RpcDataInfo RcpDataInfo {
+        public RpcDataInfo RpcDataInfo {
             get {
-                return this.RcpDataInfoField;
+                return this.RpcDataInfoField;
             }
             set {
-                this.RcpDataInfoField = value;
+                this.RpcDataInfoField = value;
             }
         }
     }

@@ -124,8 +124,8 @@ namespace GaldaLor.Ontapi.Tests
             Assert.Equal(200m, nfs.Nfsv3ClientStats.AccessOps);
             Assert.Equal(300m, nfs.Nfsv4ClientStats.AccessOps);
             Assert.Equal(338m, nfs.Nfsv4ClientStats.WriteOps);
-            Assert.Equal(400m, stats.RpcStats.RpcStatsInfo.TcpInfo.RcpDataInfo.Calls);
-            Assert.Equal(504m, stats.RpcStats.RpcStatsInfo.UdpInfo.RcpDataInfo.Xdrcall);
+            Assert.Equal(400m, stats.RpcStats.RpcStatsInfo.TcpInfo.RpcDataInfo.Calls);
+            Assert.Equal(504m, stats.RpcStats.RpcStatsInfo.UdpInfo.RpcDataInfo.Xdrcall);
             Assert.Equal(603m, stats.TcpFlowcontrolStats.TcpFlowcontrolStatsInfo.InputFlowcontrolOutXmit);
         }
     }
